@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+namespace AdiIRCAPI {
+
+	public interface ICustomWindow {
+		string Name { get; }
+		IWindow Window { get; }
+		bool PictureWindow { get; }
+		IEditbox Editbox { get; }
+	}
+}

@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+namespace AdiIRCAPI {
+
+	public delegate void EditboxKeyDown(IServer Server, object Window, IEditbox Editbox, KeyEventArgs KeyPressEventArgs);
+
+	public interface IEditboxOptions {
+		string TabCompleteSuffix { get; set; }
+		string TabCompleteSuffixFirstWord { get; set; }
+	}
+}
