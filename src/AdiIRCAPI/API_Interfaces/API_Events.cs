@@ -17,4 +17,24 @@ namespace AdiIRCAPI {
 	public delegate void Identifier(IWindow Window, string Command, string[] Args, out string Return);
 	public delegate void Menu(IServer Server, object Window, MenuType MenuType, string Text, ToolStripItemCollection MenuItems);
 	public delegate void OptionsChanged();
+
+	public interface IServer { }
+
+	public enum MenuType {
+		Server,
+		Channel,
+		Private,
+		User,
+		CustomWindow
+	}
+
+	public class RawDataArgs : System.EventArgs {
+		public IServer Server { get; }
+		public string Data { get; }
+
+		public RawDataArgs(IServer Server, string Data) {
+			this.Server = Server;
+			this.Data = Data;
+		}
+	}
 }

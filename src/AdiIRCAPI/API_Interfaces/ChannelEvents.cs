@@ -33,4 +33,8 @@ namespace AdiIRCAPI {
 		string SetBy { get; }
 		long SetAt { get; }
 	}
+
+	public interface IChannel { }
+
+	public interface IUser { }
 }

@@ -7,4 +7,6 @@ namespace AdiIRCAPI {
 		bool PictureWindow { get; }
 		IEditbox Editbox { get; }
 	}
+
+	public interface IWindow { }
 }

@@ -7,4 +7,6 @@ namespace AdiIRCAPI {
 		string TabCompleteSuffix { get; set; }
 		string TabCompleteSuffixFirstWord { get; set; }
 	}
+
+	public interface IEditbox { }
 }
