@@ -66,9 +66,9 @@ namespace AdiIRCAPI.Tests {
 
 		[Fact]
 		public void EditboxKeyDownHandlesTabOnly() {
-			EditboxKeyDown handler = (Server, Window, Editbox, KeyPressEventArgs) => {
-				if (KeyPressEventArgs.KeyCode == Keys.Tab) {
-					KeyPressEventArgs.Handled = true;
+			EditboxKeyDown handler = (Server, Window, Editbox, KeyEventArgs) => {
+				if (KeyEventArgs.KeyCode == Keys.Tab) {
+					KeyEventArgs.Handled = true;
 				}
 			};
 			var tab = new KeyEventArgs(Keys.Tab);

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 namespace AdiIRCAPI {
 
-	public delegate void EditboxKeyDown(IServer Server, object Window, IEditbox Editbox, KeyEventArgs KeyPressEventArgs);
+	public delegate void EditboxKeyDown(IServer Server, object Window, IEditbox Editbox, KeyEventArgs KeyEventArgs);
 
 	public interface IEditboxOptions {
 		string TabCompleteSuffix { get; set; }
