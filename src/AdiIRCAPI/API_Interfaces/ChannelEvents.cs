@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 namespace AdiIRCAPI {
 
 	public delegate void Message(IServer Server, IChannel Channel, IUser User, string Message, out EatData Return);
